@@ -36,7 +36,7 @@ namespace Romens.Common.Win
                     this.Choose(((DataRowView)this.grid.Rows[e.RowIndex].DataBoundItem).Row);
                 }
             };
-            Button btnOk = new Button { Text = "确定", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+            Button btnOk = new Button { Text = "确定", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom, Height = 30 };
             btnOk.Click += (sender, e) =>
             {
                 if (this.grid.CurrentRow != null)
@@ -44,7 +44,7 @@ namespace Romens.Common.Win
                     this.Choose(((DataRowView)this.grid.CurrentRow.DataBoundItem).Row);
                 }
             };
-            Button btnCancel = new Button { Text = "取消", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
+            Button btnCancel = new Button { Text = "取消", DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom, Height = 30 };
             this.Controls.Add(this.grid);
             this.Controls.Add(btnOk);
             this.Controls.Add(btnCancel);
