@@ -272,6 +272,7 @@ namespace ERP.Win.ColumnDescription
                 {
                     this.rmTextName.Text = "";
                 }
+                lookup.Dispose();
             }
             catch (Exception ex)
             {
