@@ -18,7 +18,7 @@ namespace ERP.Win.ColumnDescription
         private NetAccesser accesser = null;
         public string SubSystemGuid;
         public string TableTypeName;
-        public frmAddNewInfo.FormStaurs CurrentFormStatus = frmAddNewInfo.FormStaurs.新增;
+        public FormStaurs CurrentFormStatus = FormStaurs.新增;
         public string TableDescGuid;
         public frmAddNewInfo()
         {
@@ -42,14 +42,14 @@ namespace ERP.Win.ColumnDescription
         {
             try
             {
-                if (CurrentFormStatus == frmAddNewInfo.FormStaurs.新增)
+                if (CurrentFormStatus == FormStaurs.新增)
                 {
                     this.rmTextType.Text = TableTypeName;
                     // In add mode the record's Guid and Code both come from this server-generated
                     // value. rmTextCode is disabled in the designer, so the user cannot edit it.
                     this.rmTextCode.Text = this.FacadeInit("GetGuid", new Hashtable()).ToString();
                 }
-                else if (CurrentFormStatus == frmAddNewInfo.FormStaurs.修改)
+                else if (CurrentFormStatus == FormStaurs.修改)
                 {
                     this.rmTextType.Text = TableTypeName;
                     this.rmTextCode.Text = this.TableDescGuid;
@@ -113,11 +113,11 @@ namespace ERP.Win.ColumnDescription
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                if (this.CurrentFormStatus == frmAddNewInfo.FormStaurs.新增)
+                if (this.CurrentFormStatus == FormStaurs.新增)
                 {
                     this.save();
                 }
-                else if (this.CurrentFormStatus == frmAddNewInfo.FormStaurs.修改)
+                else if (this.CurrentFormStatus == FormStaurs.修改)
                 {
                     this.modify();
                 }
@@ -276,7 +276,7 @@ namespace ERP.Win.ColumnDescription
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message, "系统信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, "系统信息", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
     }
