@@ -96,16 +96,12 @@ namespace ERP.Win.ColumnDescription
             // Every call goes through the "ColumnDescription" facade under the current user's
             // GUID. A remote error is rethrown as a plain Exception carrying only its message, so
             // callers see it in the same message box as local validation failures.
-            object obj2 = accesser.DoPostBack("ColumnDescription", PublicString.UserGuid, MethodName, table);
+            object result = accesser.DoPostBack("ColumnDescription", PublicString.UserGuid, MethodName, table);
             if (accesser.HasError)
             {
                 throw new Exception(accesser.Error.Message);
             }
-            if (obj2 == null)
-            {
-                return null;
-            }
-            return obj2;
+            return result;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -174,10 +170,10 @@ namespace ERP.Win.ColumnDescription
                 }
                 // An empty string from the facade means success; any other text is treated as the
                 // error message and shown to the user.
-                string w = this.FacadeInit("UpdateTableInfo", table).ToString();
-                if (w != string.Empty)
+                string message = this.FacadeInit("UpdateTableInfo", table).ToString();
+                if (message != string.Empty)
                 {
-                    throw new Exception(w);
+                    throw new Exception(message);
                 }
                 MessageBox.Show("操作成功！", "系统信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
@@ -220,10 +216,10 @@ namespace ERP.Win.ColumnDescription
                 {
                     throw new Exception("表名称无效！");
                 }
-                string w = this.FacadeInit("Save", table).ToString();
-                if (w != string.Empty)
+                string message = this.FacadeInit("Save", table).ToString();
+                if (message != string.Empty)
                 {
-                    throw new Exception(w);
+                    throw new Exception(message);
                 }
                 MessageBox.Show("操作成功！", "系统信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
