@@ -47,7 +47,7 @@ namespace ERP.Win.ColumnDescription
                     this.rmTextType.Text = TableTypeName;
                     // In add mode the record's Guid and Code both come from this server-generated
                     // value. rmTextCode is disabled in the designer, so the user cannot edit it.
-                    this.rmTextCode.Text = this.FacadeInit("GetGuid", new Hashtable()).ToString();
+                    this.rmTextCode.Text = this.CallFacade("GetGuid", new Hashtable()).ToString();
                 }
                 else if (CurrentFormStatus == FormStaurs.修改)
                 {
@@ -58,7 +58,7 @@ namespace ERP.Win.ColumnDescription
                     // Edit mode assumes the facade returns a DataSet. A null result throws here,
                     // and an empty table leaves the name, description and notes blank instead of
                     // reporting an error.
-                    DataSet dataSet = this.FacadeInit("GetTableDescInfoDataSetByGuid", table) as DataSet;
+                    DataSet dataSet = this.CallFacade("GetTableDescInfoDataSetByGuid", table) as DataSet;
                     if (dataSet.Tables.Count > 0)
                     {
                         if (dataSet.Tables[0].Rows.Count > 0)
@@ -84,7 +84,7 @@ namespace ERP.Win.ColumnDescription
 
         }
 
-        private object FacadeInit(string MethodName, Hashtable table)
+        private object CallFacade(string MethodName, Hashtable table)
         {
             // The accesser is created on first use and reused afterwards, so facadeURL and
             // linkType must be set before the form loads; changing them later has no effect on
@@ -164,13 +164,13 @@ namespace ERP.Win.ColumnDescription
                 // Both the add and edit paths must pass "SaceCheck" before writing. The same
                 // Hashtable is sent to the check and to the write, so the validated values are the
                 // ones stored.
-                if (!Convert.ToBoolean(this.FacadeInit("SaceCheck", table)))
+                if (!Convert.ToBoolean(this.CallFacade("SaceCheck", table)))
                 {
                     throw new Exception("表名称无效！");
                 }
                 // An empty string from the facade means success; any other text is treated as the
                 // error message and shown to the user.
-                string message = this.FacadeInit("UpdateTableInfo", table).ToString();
+                string message = this.CallFacade("UpdateTableInfo", table).ToString();
                 if (message != string.Empty)
                 {
                     throw new Exception(message);
@@ -212,11 +212,11 @@ namespace ERP.Win.ColumnDescription
                 table.Add("Desc", this.rmTextDesc.Text);
                 table.Add("Notes", this.rmTextNotes.Text);
                 table.Add("TableTypeName", this.TableTypeName);
-                if (!Convert.ToBoolean(this.FacadeInit("SaceCheck", table)))
+                if (!Convert.ToBoolean(this.CallFacade("SaceCheck", table)))
                 {
                     throw new Exception("表名称无效！");
                 }
-                string message = this.FacadeInit("Save", table).ToString();
+                string message = this.CallFacade("Save", table).ToString();
                 if (message != string.Empty)
                 {
                     throw new Exception(message);
@@ -249,7 +249,7 @@ namespace ERP.Win.ColumnDescription
                 Hashtable table = new Hashtable();
                 table.Add("Condition", this.rmTextName.Text.ToUpper());
                 // The lookup receives only the first table of the returned DataSet.
-                lookup.SelectTableInfo = (FacadeInit("GetTableDataSet", table) as DataSet).Tables[0];
+                lookup.SelectTableInfo = (CallFacade("GetTableDataSet", table) as DataSet).Tables[0];
                 if (lookup.ShowDialog() == DialogResult.OK)
                 {
                     if (lookup.Cols.Count != 0)
